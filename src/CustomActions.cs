@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using Microsoft.Deployment.WindowsInstaller;
+
+namespace RenameRBCTCore
+{
+    public class CustomActions
+    {
+        [CustomAction]
+        public static ActionResult RenameRBCTCore(Session session)
+        {
+            String oInstallDir    = session["INSTALLDIR"];
+            String oLanguage      = session["ACADLANGABBREV"];
+            // INSTALLDIR is joined without a separator, so it must already end with a backslash.
+            String oNewNameOldAcad= oInstallDir + "RBCTCore.dll";
+            String oRBCTCoreAcad = oInstallDir + "RBCTCore_" + oLanguage + ".dll";
+
+            if (File.Exists(oNewNameOldAcad))
+            {
+                if (File.Exists(oRBCTCoreAcad))
+                {
+                    // Any delete, move or timestamp failure is swallowed and the files are left as
+                    // they are.
+                    try
+                    {
+                        // Delete it, otherwise an overwrite occurs and the creation date is not changed.
+                        File.Delete(oNewNameOldAcad);
+                        File.Move(oRBCTCoreAcad, oNewNameOldAcad);
+                        File.SetCreationTime(oNewNameOldAcad, DateTime.Now);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+            // NotExecuted is returned on every path, including after a successful swap, so setup
+            // continues whatever happened to the files.
+            return ActionResult.NotExecuted;
+        }
+    }
+}
