@@ -23,9 +23,8 @@ namespace RenameRBCTCore
                     // they are.
                     try
                     {
-                        // Delete it, otherwise an overwrite occurs and the creation date is not changed.
-                        File.Delete(oNewNameOldAcad);
-                        File.Move(oRBCTCoreAcad, oNewNameOldAcad);
+                        // Overwrite it in one move, so a failed move leaves it; the creation date is set below.
+                        File.Move(oRBCTCoreAcad, oNewNameOldAcad, true);
                         File.SetCreationTime(oNewNameOldAcad, DateTime.Now);
                     }
                     catch
